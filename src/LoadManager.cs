@@ -12,7 +12,7 @@ public class LoadManager : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        StartCoroutine("ForeVideo");
+        StartCoroutine("LoadScence");
     }
 
     IEnumerator LoadScence()
