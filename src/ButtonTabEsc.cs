@@ -28,12 +28,14 @@ public class ButtonTabEsc: MonoBehaviour
         // Virtual key 9 is the Win32 Tab key, and flag 0x0001 marks it as an extended key; this
         // call sends one key event through the operating system.
         Keybd_event(9, 0, 0x0001 , 0); //虚拟绑定Tab键;
+        Keybd_event(9, 0, 0x0003, 0);
     }
 
     public void buttonNo2()
     {
         Input.GetKeyDown(KeyCode.Tab);
         Keybd_event(9, 0, 0x0001, 0); //虚拟绑定Tab键;
+        Keybd_event(9, 0, 0x0003, 0);
     }
 
 

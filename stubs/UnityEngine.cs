@@ -34,7 +34,7 @@ namespace UnityEngine
 
         public void StartCoroutine(string methodName)
         {
-            var method = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            var method = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic);
             var routine = (IEnumerator)method.Invoke(this, null);
             if (routine.MoveNext()) running.Add(routine);
         }

@@ -1,9 +1,10 @@
-/* Stands in for Windows' user32.dll: keeps the key that keybd_event sent. */
-static int down;
+/* Stands in for Windows' user32.dll: keeps the key that keybd_event pressed. */
+static int down, held;
 
 void keybd_event(unsigned char bvk, unsigned char bScan, int dwFlags, int dwExtraInfo)
 {
-    down = bvk;
+    if (dwFlags & 2) held = 0;
+    else if (held != bvk) down = held = bvk;
 }
 
 int take_key(int key)
