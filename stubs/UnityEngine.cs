@@ -46,7 +46,7 @@ namespace UnityEngine
     {
         public bool isDone;
         public float progress;
-        public bool allowSceneActivation = true;
+        public bool allowSceneActivation;
 
         internal IEnumerator Load(string sceneName)
         {
